@@ -2363,22 +2363,33 @@ public class OknoGlowne : System.Windows.Forms.Form
 		if((int)(MaszynaTuringa.pos1 + stannum) >= (int)MaszynaTuringa.ile_stanow || (int)(MaszynaTuringa.pos2 + symbolnum) >= (int)MaszynaTuringa.symbole.Length)
 		{
 			TextBox.ReadOnly = true;
-			TextBox.Mask = "";
+			UstawMaske(TextBox, "");
 			TextBox.Text = "";
 		}
 		else
 		{
 			TextBox.ReadOnly = false;
+			UstawMaske(TextBox, "");
 			TextBox.Text = MaszynaTuringa.PobierzKomorke(stannum, symbolnum);
 			if(TextBox.Text.Length > 0)
 			{
-				TextBox.Mask = "q00 & &";
+				UstawMaske(TextBox, "q00 & &");
 			}
 			else
 			{
-				TextBox.Mask = "";
+				UstawMaske(TextBox, "");
 			}
 		}
+	}
+
+	// Mono przy kazdym przypisaniu maski czysci pole i ustawia TextMaskFormat = IncludeLiterals;
+	// tu, jak w .NET, pole zachowuje tekst, a Text zwraca go bez literalow maski.
+	void UstawMaske(System.Windows.Forms.MaskedTextBox TextBox, string maska)
+	{
+		string tekst = TextBox.Text;
+		TextBox.Mask = maska;
+		TextBox.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
+		TextBox.Text = tekst;
 	}
 
 	void nowaKonfiguracjaToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -2491,11 +2502,11 @@ public class OknoGlowne : System.Windows.Forms.Form
 		
 		if(IloscStanowKoncowych.Value > Nieprzekraczalne)
 		{
-			StanyKoncowe.Mask = StanyKoncoweMaska;
+			UstawMaske(StanyKoncowe, StanyKoncoweMaska);
 		}
 		else
 		{
-			StanyKoncowe.Mask = " ";
+			UstawMaske(StanyKoncowe, " ");
 		}
 	}
 	
@@ -2609,7 +2620,7 @@ public class OknoGlowne : System.Windows.Forms.Form
 			
 			if(MaszynaTuringa.UstawKomorke(istan, isymb, tempBox.Text))
 			{
-				StatusStripMsg.Text = "Zapisano zmiany w komórce q" + istan + " dla '" + MaszynaTuringa.symbole[isymb] + "'";
+				StatusStripMsg.Text = "Zapisano zmiany w komórce q" + (istan + MaszynaTuringa.pos1) + " dla '" + MaszynaTuringa.symbole[isymb + (int)MaszynaTuringa.pos2] + "'";
 				tempBox.Text = MaszynaTuringa.PobierzKomorke(istan, isymb);
 			}
 		}
@@ -2621,7 +2632,7 @@ public class OknoGlowne : System.Windows.Forms.Form
 		tempBox = ((System.Windows.Forms.MaskedTextBox)sender);
 		if(tempBox.ReadOnly == false)
 		{
-			tempBox.Mask = "q00 & &";
+			UstawMaske(tempBox, "q00 & &");
 		}
 	}
 
@@ -2642,12 +2653,12 @@ public class OknoGlowne : System.Windows.Forms.Form
 			
 		if(MaszynaTuringa.UstawKomorke(istan, isymb, tempBox.Text))
 		{
-			StatusStripMsg.Text = "Zapisano zmiany w komórce q" + istan + " dla '" + MaszynaTuringa.symbole[isymb] + "'";
+			StatusStripMsg.Text = "Zapisano zmiany w komórce q" + (istan + MaszynaTuringa.pos1) + " dla '" + MaszynaTuringa.symbole[isymb + (int)MaszynaTuringa.pos2] + "'";
 			tempBox.Text = MaszynaTuringa.PobierzKomorke(istan, isymb);
 		}
 		if(tempBox.Text.Length == 0)
 		{
-			tempBox.Mask = " ";
+			UstawMaske(tempBox, " ");
 		}
 	}
 
