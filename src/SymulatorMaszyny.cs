@@ -61,6 +61,9 @@ namespace ProjektSMT
             // The table is fixed at 100 by 100; ile_stanow and the length of symbole mark the part
             // in use.
             OpisProgramu = new OpisStanu[100, 100];
+            this.ile_stanow = (uint)ilosc_stanow;
+            this.stany_koncowe = "";
+            this.symbole_wejsciowe = "";
             this.tasma = "";
             this.aktualny_stan = 0;
             this.pozycja_glowicy = 0;
@@ -221,7 +224,7 @@ namespace ProjektSMT
 
         private bool Czy_stan_koncowy(uint num)
         {
-            for (int i = 0; i + 1 < this.stany_koncowe.Length; i++)
+            for (int i = 0; i + 1 < this.stany_koncowe.Length; i += 2)
             {
                 //znajdz jakis obiekt, ktory bylby taki sam
                 if ((this.stany_koncowe[i] - 48) * 10 + this.stany_koncowe[i + 1] - 48 == num)

@@ -40,12 +40,91 @@ namespace ProjektSMT.Tests
         }
 
         [Fact]
-        public void Brak_przejscia_zatrzymuje_maszyne()
+        public void Stany_koncowe_czytane_parami()
+        {
+            SymulatorMaszyny maszyna = new SymulatorMaszyny(11, "01#", (sbyte)'#', 0);
+            maszyna.stany_koncowe = "1001";
+            maszyna.UstawKomorke(0, 0, "011P");
+            maszyna.UstawKomorke(1, 2, "000L");
+            maszyna.Uruchom("0", 1);
+            // q00 nie jest koncowy, choc "1001" ma w srodku "00".
+            Assert.True(maszyna.Wykonaj());
+            // q01 jest koncowy: zatrzymuje maszyne przed swoim przejsciem.
+            Assert.False(maszyna.Wykonaj());
+            Assert.Equal(2, maszyna.status);
+            Assert.Equal("1[q01]", maszyna.OpisChwilowy());
+
+            maszyna.poczatkowy_stan = 10;
+            maszyna.Uruchom("0", 1);
+            Assert.False(maszyna.Wykonaj());
+            Assert.Equal(2, maszyna.status);
+        }
+
+        [Fact]
+        public void Zatrzymanie_i_zmiany_tasmy()
         {
             SymulatorMaszyny maszyna = Maszyna(false);
             maszyna.Uruchom("0101", 1);
             while (maszyna.Wykonaj()) { }
             Assert.Equal(3, maszyna.status);
+            Assert.Equal("1111[q00]", maszyna.OpisChwilowy());
+
+            maszyna = new SymulatorMaszyny(3, "01#", (sbyte)'#', 0);
+            maszyna.UstawKomorke(0, 0, "021L");
+            maszyna.Uruchom("0", 1);
+            Assert.False(maszyna.Wykonaj());
+            Assert.Equal(3, maszyna.status);
+            Assert.Equal(2u, maszyna.aktualny_stan);
+
+            // Zapis za koncem tasmy dopelnia ja symbolem pustym; puste na koncu sa usuwane.
+            maszyna.UstawKomorke(0, 2, "011-");
+            maszyna.UstawKomorke(1, 1, "01#L");
+            maszyna.Uruchom("0", 3);
+            Assert.True(maszyna.Wykonaj());
+            Assert.Equal("0#1", maszyna.tasma);
+            Assert.True(maszyna.Wykonaj());
+            Assert.Equal("0", maszyna.tasma);
+            Assert.Equal("0[q01]", maszyna.OpisChwilowy());
+        }
+
+        [Fact]
+        public void Komorki_tabeli()
+        {
+            SymulatorMaszyny maszyna = new SymulatorMaszyny(2, "01#", (sbyte)'#', 0);
+            string[,] przesuniecia = { { "001l", "001L" }, { "001p", "001P" }, { "001x", "001-" } };
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.True(maszyna.UstawKomorke(0, 0, przesuniecia[i, 0]));
+                Assert.Equal(przesuniecia[i, 1], maszyna.PobierzKomorke(0, 0));
+            }
+            Assert.False(maszyna.UstawKomorke(0, 0, "01P"));
+            Assert.Equal("", maszyna.PobierzKomorke(0, 0));
+
+            Assert.False(maszyna.UstawKomorke(2, 0, "001P"));
+            Assert.False(maszyna.UstawKomorke(0, 3, "001P"));
+            Assert.False(maszyna.UstawKomorke(-1, 0, "001P"));
+            Assert.True(maszyna.UstawKomorke(1, 2, "001P"));
+            maszyna.pos1 = 1;
+            Assert.False(maszyna.UstawKomorke(1, 0, "001P"));
+            Assert.Equal("001P", maszyna.PobierzKomorke(0, 2));
+            Assert.Equal("", maszyna.PobierzKomorke(1, 2));
+            maszyna.pos1 = 0;
+            maszyna.ile_stanow = 1;
+            Assert.Equal("", maszyna.PobierzKomorke(1, 2));
+            maszyna.ile_stanow = 2;
+            maszyna.symbole = "01";
+            Assert.Equal("", maszyna.PobierzKomorke(1, 2));
+        }
+
+        [Fact]
+        public void Sprawdzenie_tasmy()
+        {
+            SymulatorMaszyny maszyna = new SymulatorMaszyny(1, "01#", (sbyte)'#', 0);
+            maszyna.symbole_wejsciowe = "01";
+            maszyna.Uruchom("012", 1);
+            Assert.False(maszyna.Sprawdz_tasme());
+            maszyna.Uruchom("", 1);
+            Assert.True(maszyna.Sprawdz_tasme());
         }
 
         [Fact]
