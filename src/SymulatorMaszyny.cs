@@ -186,9 +186,7 @@ namespace ProjektSMT
 
         private void Usun_puste_z_tasmy()
         {
-            string nowa_tasma = null;
-
-            nowa_tasma = "";
+            string nowa_tasma = "";
             int dlugosc = (int)Pobierz_dlugosc(this.tasma);
             for (int i = 0; i < dlugosc; i++) { nowa_tasma += this.tasma[i]; }
 
@@ -196,14 +194,12 @@ namespace ProjektSMT
         }
 
         /// <summary>
-        /// Returns a copy of the tape with the character at num replaced, padding with blanks when
-        /// num is at or past the end.
+        /// Replaces the character of the tape at num, padding with blanks when num is at or past
+        /// the end.
         /// </summary>
         private void Zamien_symbol(uint num, char znak)
         {
-            string nowa_tasma = null;
-
-            nowa_tasma = "";
+            string nowa_tasma = "";
             uint pierw_dl = (uint)this.tasma.Length;
             for (uint i = 0; i < pierw_dl && i < num; i++)
             {
@@ -227,7 +223,7 @@ namespace ProjektSMT
             for (int i = 0; i + 1 < this.stany_koncowe.Length; i += 2)
             {
                 //znajdz jakis obiekt, ktory bylby taki sam
-                if ((this.stany_koncowe[i] - 48) * 10 + this.stany_koncowe[i + 1] - 48 == num)
+                if ((this.stany_koncowe[i] - '0') * 10 + this.stany_koncowe[i + 1] - '0' == num)
                 {
                     return true;
                 }
@@ -244,7 +240,7 @@ namespace ProjektSMT
         /// <returns>Napis postaci [q00]010</returns>
         public string OpisChwilowy()
         {
-            string napis = null;
+            string napis = "";
             //wypisz symbole na lewo od glowicy
             for (uint i = 0; i < this.pozycja_glowicy && i < this.tasma.Length; i++)
             {
@@ -303,7 +299,6 @@ namespace ProjektSMT
         public string Aktualny_opis_stanu()
         {
             OpisStanu opis = new OpisStanu();
-            string napis = null;
             if (this.Znajdz_stan(ref opis, this.aktualny_stan, this.aktualny_symbol))
             {
                 if (opis.ustawione)
@@ -311,7 +306,7 @@ namespace ProjektSMT
                     char przesuniecie = '-';
                     if (opis.przesun == 1) { przesuniecie = 'P'; }
                     else if (opis.przesun == -1) { przesuniecie = 'L'; }
-                    napis = "";
+                    string napis = "";
                     napis += "(q";
                     if (this.aktualny_stan < 10) { napis += "0"; }
                     napis += this.aktualny_stan + "," + this.aktualny_symbol + ")=(q";
@@ -369,7 +364,7 @@ namespace ProjektSMT
             this.aktualny_stan = this.poczatkowy_stan;
             // num is a 1-based start position; 0 or a negative value puts the head on the first
             // cell, and 3 puts it on index 2.
-            this.pozycja_glowicy = num > 0 ? (uint)(num - 1) : 0; ;
+            this.pozycja_glowicy = num > 0 ? (uint)(num - 1) : 0;
             this.status = 1;
         }
 
@@ -429,8 +424,6 @@ namespace ProjektSMT
         /// <param name="symbolnum">O ile symboli nalezy sie przesunac</param>
         public string PobierzKomorke(int stannum, int symbolnum)
         {
-            string napis = null;
-
             // Casting the sum to uint turns a negative offset into a huge value, so one comparison
             // rejects both negative and too-large positions.
             if ((uint)((int)this.pos1 + stannum) >= this.ile_stanow || (uint)((int)this.pos2 + symbolnum) >= this.symbole.Length)
@@ -445,7 +438,7 @@ namespace ProjektSMT
                 return "";
             }
 
-            napis = "";
+            string napis = "";
             if (opis.kolejny_stan < 10) { napis += "0"; }
             napis += opis.kolejny_stan;
             napis += opis.symbol;
@@ -459,9 +452,7 @@ namespace ProjektSMT
 
         public string PobierzSymbole()
         {
-            string napis = null;
-
-            napis = "";
+            string napis = "";
             for (int i = (int)this.pos2; i < this.symbole.Length; i++)
             {
                 napis += this.symbole[i];
@@ -516,8 +507,7 @@ namespace ProjektSMT
 
             try
             {
-                FileInfo file = null;
-                file = new FileInfo(nazwa_pliku);
+                FileInfo file = new FileInfo(nazwa_pliku);
                 strumien = file.CreateText();
                 strumien.WriteLine(this.ile_stanow);
                 // The symbol count is written before the symbol list so that Wczytaj knows how
@@ -580,8 +570,7 @@ namespace ProjektSMT
                 int m;
                 uint ilosc_symboli;
 
-                FileInfo file = null;
-                file = new FileInfo(nazwa_pliku);
+                FileInfo file = new FileInfo(nazwa_pliku);
                 strumien = file.OpenText();
                 this.ile_stanow = (uint)Convert.ToInt32(strumien.ReadLine());
                 ilosc_symboli = (uint)Convert.ToInt32(strumien.ReadLine());
@@ -599,7 +588,7 @@ namespace ProjektSMT
 
 
                 this.symbole_wejsciowe = strumien.ReadLine();
-                this.pusty_symbol = (char)(strumien.ReadLine()[0]);
+                this.pusty_symbol = strumien.ReadLine()[0];
                 this.symbole = strumien.ReadLine();
                 this.stany_koncowe = strumien.ReadLine();
                 this.poczatkowy_stan = (uint)Convert.ToInt32(strumien.ReadLine());
@@ -613,7 +602,7 @@ namespace ProjektSMT
                         {
                             // Only the character '1' marks a set cell; any other flag leaves it
                             // unset.
-                            if (napis[0] - 48 == 1)
+                            if (napis[0] - '0' == 1)
                             {
                                 this.OpisProgramu[i, j].ustawione = true;
                             }
@@ -624,7 +613,7 @@ namespace ProjektSMT
                             // Fixed record layout "u|ss|c|m": flag at 0, two state digits at 2 and
                             // 3, symbol at 5, move at 7; a line shorter than 8 characters leaves
                             // the cell as it was before loading.
-                            this.OpisProgramu[i, j].kolejny_stan = (napis[2] - 48) * 10 + (napis[3] - 48);
+                            this.OpisProgramu[i, j].kolejny_stan = (napis[2] - '0') * 10 + (napis[3] - '0');
                             this.OpisProgramu[i, j].symbol = napis[5];
                             m = 0;
                             // Any move character other than P or L loads as no move.
