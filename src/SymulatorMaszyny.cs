@@ -56,7 +56,7 @@ namespace ProjektSMT
         /// <summary>
         /// Konstruktor z parametrami. Tworzy instancje wyposazona w czysta macierz 100x100
         /// </summary>
-        public SymulatorMaszyny(int ilosc_stanow, string listasymboli, sbyte pusty, int stan_poczatkowy)
+        public SymulatorMaszyny(int ilosc_stanow, string listasymboli, char pusty, int stan_poczatkowy)
         {
             // The table is fixed at 100 by 100; ile_stanow and the length of symbole mark the part
             // in use.
@@ -67,7 +67,7 @@ namespace ProjektSMT
             this.tasma = "";
             this.aktualny_stan = 0;
             this.pozycja_glowicy = 0;
-            this.pusty_symbol = (char)pusty;
+            this.pusty_symbol = pusty;
             this.symbole = listasymboli;
             this.poczatkowy_stan = (uint)stan_poczatkowy;
             this.aktualny_stan = (uint)stan_poczatkowy;

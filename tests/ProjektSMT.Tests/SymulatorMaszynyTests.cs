@@ -42,7 +42,7 @@ namespace ProjektSMT.Tests
         [Fact]
         public void Stany_koncowe_czytane_parami()
         {
-            SymulatorMaszyny maszyna = new SymulatorMaszyny(11, "01#", (sbyte)'#', 0);
+            SymulatorMaszyny maszyna = new SymulatorMaszyny(11, "01#", '#', 0);
             maszyna.stany_koncowe = "1001";
             maszyna.UstawKomorke(0, 0, "011P");
             maszyna.UstawKomorke(1, 2, "000L");
@@ -69,7 +69,7 @@ namespace ProjektSMT.Tests
             Assert.Equal(3, maszyna.status);
             Assert.Equal("1111[q00]", maszyna.OpisChwilowy());
 
-            maszyna = new SymulatorMaszyny(3, "01#", (sbyte)'#', 0);
+            maszyna = new SymulatorMaszyny(3, "01#", '#', 0);
             maszyna.UstawKomorke(0, 0, "021L");
             maszyna.Uruchom("0", 1);
             Assert.False(maszyna.Wykonaj());
@@ -90,7 +90,7 @@ namespace ProjektSMT.Tests
         [Fact]
         public void Komorki_tabeli()
         {
-            SymulatorMaszyny maszyna = new SymulatorMaszyny(2, "01#", (sbyte)'#', 0);
+            SymulatorMaszyny maszyna = new SymulatorMaszyny(2, "01#", '#', 0);
             string[,] przesuniecia = { { "001l", "001L" }, { "001p", "001P" }, { "001x", "001-" } };
             for (int i = 0; i < 3; i++)
             {
@@ -119,7 +119,7 @@ namespace ProjektSMT.Tests
         [Fact]
         public void Sprawdzenie_tasmy()
         {
-            SymulatorMaszyny maszyna = new SymulatorMaszyny(1, "01#", (sbyte)'#', 0);
+            SymulatorMaszyny maszyna = new SymulatorMaszyny(1, "01#", '#', 0);
             maszyna.symbole_wejsciowe = "01";
             maszyna.Uruchom("012", 1);
             Assert.False(maszyna.Sprawdz_tasme());
