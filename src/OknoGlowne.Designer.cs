@@ -2153,8 +2153,7 @@ public class OknoGlowne : System.Windows.Forms.Form
 	
 	public void RysujTabele()
 	{
-		string symbole = null;
-		symbole = MaszynaTuringa.PobierzSymbole();
+		string symbole = MaszynaTuringa.PobierzSymbole();
 		
 		TabSymbol0.Text = "";
 		if(symbole.Length > 0)
@@ -2360,7 +2359,7 @@ public class OknoGlowne : System.Windows.Forms.Form
 	
 	public void UstawKomorkeTabeli(System.Windows.Forms.MaskedTextBox TextBox, int stannum, int symbolnum)
 	{
-		if((int)(MaszynaTuringa.pos1 + stannum) >= (int)MaszynaTuringa.ile_stanow || (int)(MaszynaTuringa.pos2 + symbolnum) >= (int)MaszynaTuringa.symbole.Length)
+		if((int)(MaszynaTuringa.pos1 + stannum) >= (int)MaszynaTuringa.ile_stanow || (int)(MaszynaTuringa.pos2 + symbolnum) >= MaszynaTuringa.symbole.Length)
 		{
 			TextBox.ReadOnly = true;
 			UstawMaske(TextBox, "");
@@ -2485,22 +2484,18 @@ public class OknoGlowne : System.Windows.Forms.Form
 	
 	void IloscStanowKoncowych_ValueChanged(object sender, System.EventArgs e)
 	{
-		int Nieprzekraczalne = 0;
-		string StanyKoncoweMaska = null;
-		
-		StanyKoncoweMaska = "q" + "00";
+		string StanyKoncoweMaska = "q00";
 		for(int i = 1;i < IloscStanowKoncowych.Value;i++)
 		{
 			StanyKoncoweMaska += ".q00";
 		}
 		
-		int dlugoscTekstu = StanyKoncowe.Text.Length;
-		if(StanyKoncoweMaska.Length < dlugoscTekstu)
+		if(StanyKoncoweMaska.Length < StanyKoncowe.Text.Length)
 		{
 			StanyKoncowe.Text = StanyKoncowe.Text.Remove(StanyKoncoweMaska.Length);
 		}
 		
-		if(IloscStanowKoncowych.Value > Nieprzekraczalne)
+		if(IloscStanowKoncowych.Value > 0)
 		{
 			UstawMaske(StanyKoncowe, StanyKoncoweMaska);
 		}
@@ -2540,9 +2535,7 @@ public class OknoGlowne : System.Windows.Forms.Form
 
 	void ButtonApply_Click(object sender, System.EventArgs e)
 	{
-		string temp = null;
 		int i, j;
-		string input = null;
 		
 		if(SymbolPusty.Text.Length == 0)
 		{
@@ -2550,8 +2543,8 @@ public class OknoGlowne : System.Windows.Forms.Form
 			StatusStripMsg.Text = "Nie ustawiono symbolu pustego - wstawiam #";
 		}
 		
-		temp = "";
-		input = DopuszczalneSymbole.Text + SymboleWejsciowe.Text + SymbolPusty.Text;
+		string temp = "";
+		string input = DopuszczalneSymbole.Text + SymboleWejsciowe.Text + SymbolPusty.Text;
 		
 		for(i = 0;i < input.Length;i++)
 		{
@@ -2603,19 +2596,16 @@ public class OknoGlowne : System.Windows.Forms.Form
 
 	void TabStatus0_0_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 	{
-		System.Windows.Forms.MaskedTextBox tempBox = null;
-		if(e.KeyChar == 13)
+		if(e.KeyChar == '\r')
 		{
-			tempBox = ((System.Windows.Forms.MaskedTextBox)sender);
+			System.Windows.Forms.MaskedTextBox tempBox = (System.Windows.Forms.MaskedTextBox)sender;
 			
-			int istan = 0;
-			int isymb = 0;
-			istan = (int)(tempBox.Name[9] - '0');
-			isymb = (int)(tempBox.Name[11] - '0');
+			int istan = tempBox.Name[9] - '0';
+			int isymb = tempBox.Name[11] - '0';
 			if(tempBox.Name.Length > 12)
 			{
 				isymb *= 10;
-				isymb += (int)(tempBox.Name[12] - '0');
+				isymb += tempBox.Name[12] - '0';
 			}
 			
 			if(MaszynaTuringa.UstawKomorke(istan, isymb, tempBox.Text))
@@ -2628,8 +2618,7 @@ public class OknoGlowne : System.Windows.Forms.Form
 
 	void TabStatus0_0_Enter(object sender, System.EventArgs e)
 	{
-		System.Windows.Forms.MaskedTextBox tempBox = null;
-		tempBox = ((System.Windows.Forms.MaskedTextBox)sender);
+		System.Windows.Forms.MaskedTextBox tempBox = (System.Windows.Forms.MaskedTextBox)sender;
 		if(tempBox.ReadOnly == false)
 		{
 			UstawMaske(tempBox, "q00 & &");
@@ -2638,17 +2627,14 @@ public class OknoGlowne : System.Windows.Forms.Form
 
 	void TabStatus0_0_Leave(object sender, System.EventArgs e)
 	{
-		System.Windows.Forms.MaskedTextBox tempBox = null;
-		tempBox = ((System.Windows.Forms.MaskedTextBox)sender);
+		System.Windows.Forms.MaskedTextBox tempBox = (System.Windows.Forms.MaskedTextBox)sender;
 			
-		int istan = 0;
-		int isymb = 0;
-		istan = (int)(tempBox.Name[9] - '0');
-		isymb = (int)(tempBox.Name[11] - '0');
+		int istan = tempBox.Name[9] - '0';
+		int isymb = tempBox.Name[11] - '0';
 		if(tempBox.Name.Length > 12)
 		{
 			isymb *= 10;
-			isymb += (int)(tempBox.Name[12] - '0');
+			isymb += tempBox.Name[12] - '0';
 		}
 			
 		if(MaszynaTuringa.UstawKomorke(istan, isymb, tempBox.Text))
@@ -2687,18 +2673,13 @@ public class OknoGlowne : System.Windows.Forms.Form
 	
 	void Opoznienie_ValueChanged_1(object sender, System.EventArgs e)
 	{
-		decimal temp = ((System.Windows.Forms.NumericUpDown)sender).Value;
-		Timer1.Interval = (int)temp;
+		Timer1.Interval = (int)Opoznienie.Value;
 	}
 
 	void ButtonStart_Click(object sender, System.EventArgs e)
 	{
-		decimal ZO1;
-		ZO1 = ZacznijOdZnakuNum.Value;
-		TabelaOpisow.Text = "Uruchomiono Maszynę Turinga z taśmą: '" + TasmaWejsciowa.Text + "' od " + ZO1 + " znaku w stanie q" + MaszynaTuringa.poczatkowy_stan + "\n";
-		decimal ZO2;
-		ZO2 = ZacznijOdZnakuNum.Value;
-		MaszynaTuringa.Uruchom(TasmaWejsciowa.Text, (int)ZO2);
+		TabelaOpisow.Text = "Uruchomiono Maszynę Turinga z taśmą: '" + TasmaWejsciowa.Text + "' od " + ZacznijOdZnakuNum.Value + " znaku w stanie q" + MaszynaTuringa.poczatkowy_stan + "\n";
+		MaszynaTuringa.Uruchom(TasmaWejsciowa.Text, (int)ZacznijOdZnakuNum.Value);
 		TabelaOpisow.Text += MaszynaTuringa.OpisChwilowy() + "\n";
 		if(MaszynaTuringa.Sprawdz_tasme() == false)
 		{
