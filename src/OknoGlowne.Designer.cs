@@ -1943,7 +1943,7 @@ public class OknoGlowne : System.Windows.Forms.Form
 			0,
 			0,
 			0});
-		this.Opoznienie.ValueChanged += new System.EventHandler(this.Opoznienie_ValueChanged_1);
+		this.Opoznienie.ValueChanged += new System.EventHandler(this.Opoznienie_ValueChanged);
 		// 
 		// ZacznijOdZnaku
 		// 
@@ -2543,15 +2543,15 @@ public class OknoGlowne : System.Windows.Forms.Form
 			StatusStripMsg.Text = "Nie ustawiono symbolu pustego - wstawiam #";
 		}
 		
-		string temp = "";
+		string symbole = "";
 		string input = DopuszczalneSymbole.Text + SymboleWejsciowe.Text + SymbolPusty.Text;
 		
 		for(i = 0;i < input.Length;i++)
 		{
 			bool sameSymbol = false;
-			for(j = 0;j < temp.Length;j++)
+			for(j = 0;j < symbole.Length;j++)
 			{
-				if(input[i] == temp[j])
+				if(input[i] == symbole[j])
 				{
 					sameSymbol = true;
 					break;
@@ -2559,11 +2559,11 @@ public class OknoGlowne : System.Windows.Forms.Form
 			}
 			if(!sameSymbol)
 			{
-				temp += input[i];
+				symbole += input[i];
 			}
 		}
-		DopuszczalneSymbole.Text = temp;
-		MaszynaTuringa.symbole = temp;
+		DopuszczalneSymbole.Text = symbole;
+		MaszynaTuringa.symbole = symbole;
 		MaszynaTuringa.symbole_wejsciowe = SymboleWejsciowe.Text;
 		MaszynaTuringa.stany_koncowe = StanyKoncowe.Text;
 		MaszynaTuringa.ile_stanow = (uint)IloscStanow.Value;
@@ -2598,53 +2598,53 @@ public class OknoGlowne : System.Windows.Forms.Form
 	{
 		if(e.KeyChar == '\r')
 		{
-			System.Windows.Forms.MaskedTextBox tempBox = (System.Windows.Forms.MaskedTextBox)sender;
+			System.Windows.Forms.MaskedTextBox komorka = (System.Windows.Forms.MaskedTextBox)sender;
 			
-			int istan = tempBox.Name[9] - '0';
-			int isymb = tempBox.Name[11] - '0';
-			if(tempBox.Name.Length > 12)
+			int istan = komorka.Name[9] - '0';
+			int isymb = komorka.Name[11] - '0';
+			if(komorka.Name.Length > 12)
 			{
 				isymb *= 10;
-				isymb += tempBox.Name[12] - '0';
+				isymb += komorka.Name[12] - '0';
 			}
 			
-			if(MaszynaTuringa.UstawKomorke(istan, isymb, tempBox.Text))
+			if(MaszynaTuringa.UstawKomorke(istan, isymb, komorka.Text))
 			{
 				StatusStripMsg.Text = "Zapisano zmiany w komórce q" + (istan + MaszynaTuringa.pos1) + " dla '" + MaszynaTuringa.symbole[isymb + (int)MaszynaTuringa.pos2] + "'";
-				tempBox.Text = MaszynaTuringa.PobierzKomorke(istan, isymb);
+				komorka.Text = MaszynaTuringa.PobierzKomorke(istan, isymb);
 			}
 		}
 	}
 
 	void TabStatus0_0_Enter(object sender, System.EventArgs e)
 	{
-		System.Windows.Forms.MaskedTextBox tempBox = (System.Windows.Forms.MaskedTextBox)sender;
-		if(tempBox.ReadOnly == false)
+		System.Windows.Forms.MaskedTextBox komorka = (System.Windows.Forms.MaskedTextBox)sender;
+		if(komorka.ReadOnly == false)
 		{
-			UstawMaske(tempBox, "q00 & &");
+			UstawMaske(komorka, "q00 & &");
 		}
 	}
 
 	void TabStatus0_0_Leave(object sender, System.EventArgs e)
 	{
-		System.Windows.Forms.MaskedTextBox tempBox = (System.Windows.Forms.MaskedTextBox)sender;
+		System.Windows.Forms.MaskedTextBox komorka = (System.Windows.Forms.MaskedTextBox)sender;
 			
-		int istan = tempBox.Name[9] - '0';
-		int isymb = tempBox.Name[11] - '0';
-		if(tempBox.Name.Length > 12)
+		int istan = komorka.Name[9] - '0';
+		int isymb = komorka.Name[11] - '0';
+		if(komorka.Name.Length > 12)
 		{
 			isymb *= 10;
-			isymb += tempBox.Name[12] - '0';
+			isymb += komorka.Name[12] - '0';
 		}
 			
-		if(MaszynaTuringa.UstawKomorke(istan, isymb, tempBox.Text))
+		if(MaszynaTuringa.UstawKomorke(istan, isymb, komorka.Text))
 		{
 			StatusStripMsg.Text = "Zapisano zmiany w komórce q" + (istan + MaszynaTuringa.pos1) + " dla '" + MaszynaTuringa.symbole[isymb + (int)MaszynaTuringa.pos2] + "'";
-			tempBox.Text = MaszynaTuringa.PobierzKomorke(istan, isymb);
+			komorka.Text = MaszynaTuringa.PobierzKomorke(istan, isymb);
 		}
-		if(tempBox.Text.Length == 0)
+		if(komorka.Text.Length == 0)
 		{
-			UstawMaske(tempBox, " ");
+			UstawMaske(komorka, " ");
 		}
 	}
 
@@ -2671,7 +2671,7 @@ public class OknoGlowne : System.Windows.Forms.Form
 		}
 	}
 	
-	void Opoznienie_ValueChanged_1(object sender, System.EventArgs e)
+	void Opoznienie_ValueChanged(object sender, System.EventArgs e)
 	{
 		Timer1.Interval = (int)Opoznienie.Value;
 	}
